@@ -1,0 +1,9 @@
+/// <summary>
+/// An event fired from a fighter's animation.
+/// </summary>
+public class AnimTriggerEvent
+{
+	public enum TriggerType
+	{
+	}
+}

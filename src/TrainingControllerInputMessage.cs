@@ -1,0 +1,6 @@
+/// <summary>
+/// A ControllerInputMessage sent in training mode.
+/// </summary>
+public class TrainingControllerInputMessage : ControllerInputMessage
+{
+}
