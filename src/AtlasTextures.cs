@@ -161,7 +161,7 @@ using System;
 			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_body_minion_02", new Rect(0f, 0f, 344f, 440f)));
 			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_body_minion_05", new Rect(345f, 0f, 344f, 440f)));
 			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_body_overeem", new Rect(0f, 441f, 344f, 440f)));
-			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_body_schilt", new Rect(345f, 441f, 344f, 439f)));
+			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_body_schilt", new Rect(345f, 441f, 344f, 440f)));
 			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_icon_minion_02", new Rect(690f, 0f, 60f, 60f)));
 			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_icon_minion_05", new Rect(690f, 61f, 60f, 60f)));
 			atlasTextures.Add(new AtlasTexture("fighter_shots3.tga", "gui_fighter_icon_overeem", new Rect(751f, 0f, 60f, 60f)));

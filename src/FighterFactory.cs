@@ -103,8 +103,9 @@ public static class FighterFactory
 			FighterSystem.State.impact
 		});
 		
-		// Impact leads only to itself or a grab state. It does not list ko or idle.
+		// Impact leads to ko, itself or a grab state. It does not list idle.
 		f.AddTransition(FighterSystem.State.impact, new List<FighterSystem.State> {
+			FighterSystem.State.ko,
 			FighterSystem.State.impact,
 			FighterSystem.State.grabExecute,
 			FighterSystem.State.grabReceive

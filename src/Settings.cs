@@ -18,7 +18,7 @@ public static class Settings
     public static readonly float  CHAIN_STATE_DURATION  = 0.2f;
     public static readonly float  COMBO_CHAIN_MAX_INTERVAL = 1.5f;
     /// <summary>
-    /// About one sixtieth of a second, so roughly a single frame at 60 fps.
+    /// About one sixth of a second, so roughly ten frames at 60 fps.
     /// </summary>
     public static readonly float  PERFECT_BLOCK_TIME    = 0.166667f;
     public static readonly float  START_HEALTH          = 100;

@@ -32,8 +32,8 @@ public class TrophyConfig
 		newTrophies.Add(new TrophyDestructableDestroyed("trophy_12", "trophy_icon_12", true, TrophyDestructableDestroyed.DestructableType.NEWSPAPER));
 
 		//custom
-		newTrophies.Add(new TrophyCustom("trophy_13", "trophy_icon_14", true, TrophyCustom.TrophyCustomType.TRAINING_COMPLETED));
-		newTrophies.Add(new TrophyCustom("trophy_14", "trophy_icon_13", true, TrophyCustom.TrophyCustomType.CAREER_EASY_COMPLETED));
+		newTrophies.Add(new TrophyCustom("trophy_13", "trophy_icon_13", true, TrophyCustom.TrophyCustomType.TRAINING_COMPLETED));
+		newTrophies.Add(new TrophyCustom("trophy_14", "trophy_icon_14", true, TrophyCustom.TrophyCustomType.CAREER_EASY_COMPLETED));
 		newTrophies.Add(new TrophyCustom("trophy_15", "trophy_icon_15", true, TrophyCustom.TrophyCustomType.CAREER_MEDIUM_COMPLETED));
 		newTrophies.Add(new TrophyCustom("trophy_16", "trophy_icon_16", true, TrophyCustom.TrophyCustomType.CAREER_HARD_COMPLETED));
 		newTrophies.Add(new TrophyCustom("trophy_17", "trophy_icon_17", true, TrophyCustom.TrophyCustomType.TOURNAMENT_COMPLETED));

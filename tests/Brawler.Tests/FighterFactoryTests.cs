@@ -37,6 +37,10 @@ public class FighterFactoryTests
 		Assert.Equal(FighterSystem.State.intro, fighter.GetState());
 
 		fighter = FighterFactory.CreateFighter(0, MoveConfigFile.FighterEnum.einemo);
+		Assert.True(fighter.ChangeState(FighterSystem.State.impact));
+		Assert.True(fighter.ChangeState(FighterSystem.State.ko));
+
+		fighter = FighterFactory.CreateFighter(0, MoveConfigFile.FighterEnum.einemo);
 		Assert.True(fighter.ChangeState(FighterSystem.State.block));
 		Assert.True(fighter.ChangeState(FighterSystem.State.block));
 

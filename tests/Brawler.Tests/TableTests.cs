@@ -55,6 +55,8 @@ public class TableTests
 		AtlasTexture harbor = AtlasTextures.Textures.Find(texture => texture.GetName() == "gui_arena_screenshot_harbor");
 		Assert.Equal("hud_items.tga", harbor.GetSheet());
 		Assert.Equal(new Rect(0f, 0f, 854f, 300f), harbor.GetRect());
+		AtlasTexture schilt = AtlasTextures.Textures.Find(texture => texture.GetName() == "gui_fighter_body_schilt");
+		Assert.Equal(new Rect(345f, 441f, 344f, 440f), schilt.GetRect());
 	}
 
 	[Fact]
